@@ -5,7 +5,7 @@ namespace BehaviorDesigner.Runtime.Formations.Tasks
 {
     [TaskCategory("Formations")]
     [TaskDescription("Arrange the group in a straight horizontal line.")]
-    [TaskIconAttribute("Assets/Behavior Designer Formations/Editor/Icons/{SkinColor}LineIcon.png")]
+    [TaskIcon("Assets/Behavior Designer Formations/Editor/Icons/{SkinColor}LineIcon.png")]
     [BehaviorDesigner.Runtime.Tasks.HelpURL("http://www.formations-docs.example/assets/BehaviorDesigner/Formations/documentation.php?id=4")]
     public class Line : GroupFormation
     {
